@@ -20,22 +20,21 @@ namespace Plugin.Extension.LogEventSinks
             // A null format provider renders with the current culture.
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error events pass their exception on; an exception on any other level is
-            // dropped.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Only Error and Fatal events pass their exception on; an exception on any other level
+            // is dropped.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
             
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
                 return;
             }
             
-            // Only Information maps to Info. Verbose, Debug, Warning and Fatal all fall through to
-            // Warn.
+            // Only Information maps to Info. Verbose, Debug and Warning all fall through to Warn.
             if (logEvent.Level == LogEventLevel.Information)
             {
                 PluginContext.Log.Info(message);
