@@ -9,8 +9,9 @@ namespace Plugin.Extension
         // module id form iikoCore
         public const int PluginLicenseModuleId = 21016318;
 
-        // пин пользователя iiko
-        public const string IikoUserPin = "000000";
+        // пин пользователя iiko; переменная окружения IIKO_USER_PIN заменяет его без пересборки
+        public static string IikoUserPin =>
+            System.Environment.GetEnvironmentVariable("IIKO_USER_PIN") ?? "000000";
 
         // sentry properties
         public const string SentryDsn = "https://public-key@sentry.example/33";
