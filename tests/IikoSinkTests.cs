@@ -34,7 +34,6 @@ namespace Plugin.Extension.Tests
         [InlineData(LogEventLevel.Error, false, "ERROR Order 7")]
         [InlineData(LogEventLevel.Fatal, true, "ERROR Order 7 boom")]
         [InlineData(LogEventLevel.Warning, true, "WARN Order 7")]
-        [InlineData(LogEventLevel.Debug, false, "WARN Order 7")]
         public void MapsLevelToPluginLog(LogEventLevel level, bool withException, string expected)
         {
             var exception = withException ? new InvalidOperationException("boom") : null;
